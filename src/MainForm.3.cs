@@ -882,5 +882,842 @@ namespace LostOdysseySaveEditor
             this.SpellsBlackMagicLevelerButton.BackColor = System.Drawing.Color.Transparent;
             this.SpellsBlackMagicLevelerButton.Dock = System.Windows.Forms.DockStyle.Fill;
         }
+
+        /// <summary>
+        /// Lays out the rest of the black magic tab and the spirit magic tab up to Shadowa.
+        /// </summary>
+        private void InitializeComponentPart4()
+        {
+            this.SpellsBlackMagicLevelerButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicLevelerButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicLevelerButton.Location = new System.Drawing.Point(182, 189);
+            this.SpellsBlackMagicLevelerButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicLevelerButton.Name = "SpellsBlackMagicLevelerButton";
+            this.SpellsBlackMagicLevelerButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicLevelerButton.TabIndex = 30;
+            this.SpellsBlackMagicLevelerButton.Text = "Leveler";
+            this.SpellsBlackMagicLevelerButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicLevelerButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicForceusButton
+            // 
+            this.SpellsBlackMagicForceusButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicForceusButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicForceusButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicForceusButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicForceusButton.Location = new System.Drawing.Point(91, 189);
+            this.SpellsBlackMagicForceusButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicForceusButton.Name = "SpellsBlackMagicForceusButton";
+            this.SpellsBlackMagicForceusButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicForceusButton.TabIndex = 29;
+            this.SpellsBlackMagicForceusButton.Text = "Forceus";
+            this.SpellsBlackMagicForceusButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicForceusButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicPrismusButton
+            // 
+            this.SpellsBlackMagicPrismusButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicPrismusButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicPrismusButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicPrismusButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicPrismusButton.Location = new System.Drawing.Point(0, 189);
+            this.SpellsBlackMagicPrismusButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicPrismusButton.Name = "SpellsBlackMagicPrismusButton";
+            this.SpellsBlackMagicPrismusButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicPrismusButton.TabIndex = 28;
+            this.SpellsBlackMagicPrismusButton.Text = "Prismus";
+            this.SpellsBlackMagicPrismusButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicPrismusButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicGroundusButton
+            // 
+            this.SpellsBlackMagicGroundusButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicGroundusButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicGroundusButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicGroundusButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicGroundusButton.Location = new System.Drawing.Point(273, 162);
+            this.SpellsBlackMagicGroundusButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicGroundusButton.Name = "SpellsBlackMagicGroundusButton";
+            this.SpellsBlackMagicGroundusButton.Size = new System.Drawing.Size(93, 27);
+            this.SpellsBlackMagicGroundusButton.TabIndex = 27;
+            this.SpellsBlackMagicGroundusButton.Text = "Groundus";
+            this.SpellsBlackMagicGroundusButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicGroundusButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicWindusButton
+            // 
+            this.SpellsBlackMagicWindusButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicWindusButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicWindusButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicWindusButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicWindusButton.Location = new System.Drawing.Point(182, 162);
+            this.SpellsBlackMagicWindusButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicWindusButton.Name = "SpellsBlackMagicWindusButton";
+            this.SpellsBlackMagicWindusButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicWindusButton.TabIndex = 26;
+            this.SpellsBlackMagicWindusButton.Text = "Windus";
+            this.SpellsBlackMagicWindusButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicWindusButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicAquausButton
+            // 
+            this.SpellsBlackMagicAquausButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicAquausButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicAquausButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicAquausButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicAquausButton.Location = new System.Drawing.Point(91, 162);
+            this.SpellsBlackMagicAquausButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicAquausButton.Name = "SpellsBlackMagicAquausButton";
+            this.SpellsBlackMagicAquausButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicAquausButton.TabIndex = 25;
+            this.SpellsBlackMagicAquausButton.Text = "Aquaus";
+            this.SpellsBlackMagicAquausButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicAquausButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicFlarusButton
+            // 
+            this.SpellsBlackMagicFlarusButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicFlarusButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicFlarusButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicFlarusButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicFlarusButton.Location = new System.Drawing.Point(0, 162);
+            this.SpellsBlackMagicFlarusButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicFlarusButton.Name = "SpellsBlackMagicFlarusButton";
+            this.SpellsBlackMagicFlarusButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicFlarusButton.TabIndex = 24;
+            this.SpellsBlackMagicFlarusButton.Text = "Flarus";
+            this.SpellsBlackMagicFlarusButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicFlarusButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicForceaButton
+            // 
+            this.SpellsBlackMagicForceaButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicForceaButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicForceaButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicForceaButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicForceaButton.Location = new System.Drawing.Point(273, 135);
+            this.SpellsBlackMagicForceaButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicForceaButton.Name = "SpellsBlackMagicForceaButton";
+            this.SpellsBlackMagicForceaButton.Size = new System.Drawing.Size(93, 27);
+            this.SpellsBlackMagicForceaButton.TabIndex = 23;
+            this.SpellsBlackMagicForceaButton.Text = "Forcea";
+            this.SpellsBlackMagicForceaButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicForceaButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicJammingButton
+            // 
+            this.SpellsBlackMagicJammingButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicJammingButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicJammingButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicJammingButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicJammingButton.Location = new System.Drawing.Point(182, 135);
+            this.SpellsBlackMagicJammingButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicJammingButton.Name = "SpellsBlackMagicJammingButton";
+            this.SpellsBlackMagicJammingButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicJammingButton.TabIndex = 22;
+            this.SpellsBlackMagicJammingButton.Text = "Jamming";
+            this.SpellsBlackMagicJammingButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicJammingButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicGroundMineButton
+            // 
+            this.SpellsBlackMagicGroundMineButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicGroundMineButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicGroundMineButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicGroundMineButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicGroundMineButton.Location = new System.Drawing.Point(91, 135);
+            this.SpellsBlackMagicGroundMineButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicGroundMineButton.Name = "SpellsBlackMagicGroundMineButton";
+            this.SpellsBlackMagicGroundMineButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicGroundMineButton.TabIndex = 21;
+            this.SpellsBlackMagicGroundMineButton.Text = "Ground Mine";
+            this.SpellsBlackMagicGroundMineButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicGroundMineButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicWindMineButton
+            // 
+            this.SpellsBlackMagicWindMineButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicWindMineButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicWindMineButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicWindMineButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicWindMineButton.Location = new System.Drawing.Point(0, 135);
+            this.SpellsBlackMagicWindMineButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicWindMineButton.Name = "SpellsBlackMagicWindMineButton";
+            this.SpellsBlackMagicWindMineButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicWindMineButton.TabIndex = 20;
+            this.SpellsBlackMagicWindMineButton.Text = "Wind Mine";
+            this.SpellsBlackMagicWindMineButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicWindMineButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicPrismaButton
+            // 
+            this.SpellsBlackMagicPrismaButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicPrismaButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicPrismaButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicPrismaButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicPrismaButton.Location = new System.Drawing.Point(273, 108);
+            this.SpellsBlackMagicPrismaButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicPrismaButton.Name = "SpellsBlackMagicPrismaButton";
+            this.SpellsBlackMagicPrismaButton.Size = new System.Drawing.Size(93, 27);
+            this.SpellsBlackMagicPrismaButton.TabIndex = 19;
+            this.SpellsBlackMagicPrismaButton.Text = "Prisma";
+            this.SpellsBlackMagicPrismaButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicPrismaButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicAllCurseButton
+            // 
+            this.SpellsBlackMagicAllCurseButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicAllCurseButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicAllCurseButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicAllCurseButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicAllCurseButton.Location = new System.Drawing.Point(182, 108);
+            this.SpellsBlackMagicAllCurseButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicAllCurseButton.Name = "SpellsBlackMagicAllCurseButton";
+            this.SpellsBlackMagicAllCurseButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicAllCurseButton.TabIndex = 18;
+            this.SpellsBlackMagicAllCurseButton.Text = "All-Curse";
+            this.SpellsBlackMagicAllCurseButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicAllCurseButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicAquaMineButton
+            // 
+            this.SpellsBlackMagicAquaMineButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicAquaMineButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicAquaMineButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicAquaMineButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicAquaMineButton.Location = new System.Drawing.Point(91, 108);
+            this.SpellsBlackMagicAquaMineButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicAquaMineButton.Name = "SpellsBlackMagicAquaMineButton";
+            this.SpellsBlackMagicAquaMineButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicAquaMineButton.TabIndex = 17;
+            this.SpellsBlackMagicAquaMineButton.Text = "Aqua Mine";
+            this.SpellsBlackMagicAquaMineButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicAquaMineButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicFlareMineButton
+            // 
+            this.SpellsBlackMagicFlareMineButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicFlareMineButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicFlareMineButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicFlareMineButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicFlareMineButton.Location = new System.Drawing.Point(0, 108);
+            this.SpellsBlackMagicFlareMineButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicFlareMineButton.Name = "SpellsBlackMagicFlareMineButton";
+            this.SpellsBlackMagicFlareMineButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicFlareMineButton.TabIndex = 16;
+            this.SpellsBlackMagicFlareMineButton.Text = "Flare Mine";
+            this.SpellsBlackMagicFlareMineButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicFlareMineButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicGroundaButton
+            // 
+            this.SpellsBlackMagicGroundaButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicGroundaButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicGroundaButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicGroundaButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicGroundaButton.Location = new System.Drawing.Point(273, 81);
+            this.SpellsBlackMagicGroundaButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicGroundaButton.Name = "SpellsBlackMagicGroundaButton";
+            this.SpellsBlackMagicGroundaButton.Size = new System.Drawing.Size(93, 27);
+            this.SpellsBlackMagicGroundaButton.TabIndex = 15;
+            this.SpellsBlackMagicGroundaButton.Text = "Grounda";
+            this.SpellsBlackMagicGroundaButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicGroundaButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicWindaButton
+            // 
+            this.SpellsBlackMagicWindaButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicWindaButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicWindaButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicWindaButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicWindaButton.Location = new System.Drawing.Point(182, 81);
+            this.SpellsBlackMagicWindaButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicWindaButton.Name = "SpellsBlackMagicWindaButton";
+            this.SpellsBlackMagicWindaButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicWindaButton.TabIndex = 14;
+            this.SpellsBlackMagicWindaButton.Text = "Winda";
+            this.SpellsBlackMagicWindaButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicWindaButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicAquaraButton
+            // 
+            this.SpellsBlackMagicAquaraButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicAquaraButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicAquaraButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicAquaraButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicAquaraButton.Location = new System.Drawing.Point(91, 81);
+            this.SpellsBlackMagicAquaraButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicAquaraButton.Name = "SpellsBlackMagicAquaraButton";
+            this.SpellsBlackMagicAquaraButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicAquaraButton.TabIndex = 13;
+            this.SpellsBlackMagicAquaraButton.Text = "Aquara";
+            this.SpellsBlackMagicAquaraButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicAquaraButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicFlaraButton
+            // 
+            this.SpellsBlackMagicFlaraButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicFlaraButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicFlaraButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicFlaraButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicFlaraButton.Location = new System.Drawing.Point(0, 81);
+            this.SpellsBlackMagicFlaraButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicFlaraButton.Name = "SpellsBlackMagicFlaraButton";
+            this.SpellsBlackMagicFlaraButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicFlaraButton.TabIndex = 12;
+            this.SpellsBlackMagicFlaraButton.Text = "Flara";
+            this.SpellsBlackMagicFlaraButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicFlaraButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicForceButton
+            // 
+            this.SpellsBlackMagicForceButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicForceButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicForceButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicForceButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicForceButton.Location = new System.Drawing.Point(273, 54);
+            this.SpellsBlackMagicForceButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicForceButton.Name = "SpellsBlackMagicForceButton";
+            this.SpellsBlackMagicForceButton.Size = new System.Drawing.Size(93, 27);
+            this.SpellsBlackMagicForceButton.TabIndex = 11;
+            this.SpellsBlackMagicForceButton.Text = "Force";
+            this.SpellsBlackMagicForceButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicForceButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicCurseButton
+            // 
+            this.SpellsBlackMagicCurseButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicCurseButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicCurseButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicCurseButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicCurseButton.Location = new System.Drawing.Point(182, 54);
+            this.SpellsBlackMagicCurseButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicCurseButton.Name = "SpellsBlackMagicCurseButton";
+            this.SpellsBlackMagicCurseButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicCurseButton.TabIndex = 10;
+            this.SpellsBlackMagicCurseButton.Text = "Curse";
+            this.SpellsBlackMagicCurseButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicCurseButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicStoneButton
+            // 
+            this.SpellsBlackMagicStoneButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicStoneButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicStoneButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicStoneButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicStoneButton.Location = new System.Drawing.Point(91, 54);
+            this.SpellsBlackMagicStoneButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicStoneButton.Name = "SpellsBlackMagicStoneButton";
+            this.SpellsBlackMagicStoneButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicStoneButton.TabIndex = 9;
+            this.SpellsBlackMagicStoneButton.Text = "Stone";
+            this.SpellsBlackMagicStoneButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicStoneButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicSealButton
+            // 
+            this.SpellsBlackMagicSealButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicSealButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicSealButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicSealButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicSealButton.Location = new System.Drawing.Point(0, 54);
+            this.SpellsBlackMagicSealButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicSealButton.Name = "SpellsBlackMagicSealButton";
+            this.SpellsBlackMagicSealButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicSealButton.TabIndex = 8;
+            this.SpellsBlackMagicSealButton.Text = "Seal";
+            this.SpellsBlackMagicSealButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicSealButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicPrismButton
+            // 
+            this.SpellsBlackMagicPrismButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicPrismButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicPrismButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicPrismButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicPrismButton.Location = new System.Drawing.Point(273, 27);
+            this.SpellsBlackMagicPrismButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicPrismButton.Name = "SpellsBlackMagicPrismButton";
+            this.SpellsBlackMagicPrismButton.Size = new System.Drawing.Size(93, 27);
+            this.SpellsBlackMagicPrismButton.TabIndex = 7;
+            this.SpellsBlackMagicPrismButton.Text = "Prism";
+            this.SpellsBlackMagicPrismButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicPrismButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicParalyzeButton
+            // 
+            this.SpellsBlackMagicParalyzeButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicParalyzeButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicParalyzeButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicParalyzeButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicParalyzeButton.Location = new System.Drawing.Point(182, 27);
+            this.SpellsBlackMagicParalyzeButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicParalyzeButton.Name = "SpellsBlackMagicParalyzeButton";
+            this.SpellsBlackMagicParalyzeButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicParalyzeButton.TabIndex = 6;
+            this.SpellsBlackMagicParalyzeButton.Text = "Paralyze";
+            this.SpellsBlackMagicParalyzeButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicParalyzeButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicPoisonButton
+            // 
+            this.SpellsBlackMagicPoisonButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicPoisonButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicPoisonButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicPoisonButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicPoisonButton.Location = new System.Drawing.Point(91, 27);
+            this.SpellsBlackMagicPoisonButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicPoisonButton.Name = "SpellsBlackMagicPoisonButton";
+            this.SpellsBlackMagicPoisonButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicPoisonButton.TabIndex = 5;
+            this.SpellsBlackMagicPoisonButton.Text = "Poison";
+            this.SpellsBlackMagicPoisonButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicPoisonButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicSleepButton
+            // 
+            this.SpellsBlackMagicSleepButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicSleepButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicSleepButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicSleepButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicSleepButton.Location = new System.Drawing.Point(0, 27);
+            this.SpellsBlackMagicSleepButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicSleepButton.Name = "SpellsBlackMagicSleepButton";
+            this.SpellsBlackMagicSleepButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicSleepButton.TabIndex = 4;
+            this.SpellsBlackMagicSleepButton.Text = "Sleep";
+            this.SpellsBlackMagicSleepButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicSleepButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicGroundButton
+            // 
+            this.SpellsBlackMagicGroundButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicGroundButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicGroundButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicGroundButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicGroundButton.Location = new System.Drawing.Point(273, 0);
+            this.SpellsBlackMagicGroundButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicGroundButton.Name = "SpellsBlackMagicGroundButton";
+            this.SpellsBlackMagicGroundButton.Size = new System.Drawing.Size(93, 27);
+            this.SpellsBlackMagicGroundButton.TabIndex = 3;
+            this.SpellsBlackMagicGroundButton.Text = "Ground";
+            this.SpellsBlackMagicGroundButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicGroundButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicWindButton
+            // 
+            this.SpellsBlackMagicWindButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicWindButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicWindButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicWindButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicWindButton.Location = new System.Drawing.Point(182, 0);
+            this.SpellsBlackMagicWindButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicWindButton.Name = "SpellsBlackMagicWindButton";
+            this.SpellsBlackMagicWindButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicWindButton.TabIndex = 2;
+            this.SpellsBlackMagicWindButton.Text = "Wind";
+            this.SpellsBlackMagicWindButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicWindButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicAquaButton
+            // 
+            this.SpellsBlackMagicAquaButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicAquaButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicAquaButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicAquaButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicAquaButton.Location = new System.Drawing.Point(91, 0);
+            this.SpellsBlackMagicAquaButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicAquaButton.Name = "SpellsBlackMagicAquaButton";
+            this.SpellsBlackMagicAquaButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicAquaButton.TabIndex = 1;
+            this.SpellsBlackMagicAquaButton.Text = "Aqua";
+            this.SpellsBlackMagicAquaButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicAquaButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicFlareButton
+            // 
+            this.SpellsBlackMagicFlareButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsBlackMagicFlareButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsBlackMagicFlareButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsBlackMagicFlareButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsBlackMagicFlareButton.Location = new System.Drawing.Point(0, 0);
+            this.SpellsBlackMagicFlareButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsBlackMagicFlareButton.Name = "SpellsBlackMagicFlareButton";
+            this.SpellsBlackMagicFlareButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsBlackMagicFlareButton.TabIndex = 0;
+            this.SpellsBlackMagicFlareButton.Text = "Flare";
+            this.SpellsBlackMagicFlareButton.UseVisualStyleBackColor = false;
+            this.SpellsBlackMagicFlareButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsBlackMagicPanel
+            // 
+            this.SpellsBlackMagicPanel.Controls.Add(this.SpellsBlackMagicLockAllButton);
+            this.SpellsBlackMagicPanel.Controls.Add(this.SpellsBlackMagicUnlockAllButton);
+            this.SpellsBlackMagicPanel.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.SpellsBlackMagicPanel.Location = new System.Drawing.Point(3, 219);
+            this.SpellsBlackMagicPanel.Name = "SpellsBlackMagicPanel";
+            this.SpellsBlackMagicPanel.Size = new System.Drawing.Size(366, 27);
+            this.SpellsBlackMagicPanel.TabIndex = 0;
+            // 
+            // SpellsBlackMagicLockAllButton
+            // 
+            this.SpellsBlackMagicLockAllButton.Location = new System.Drawing.Point(186, 3);
+            this.SpellsBlackMagicLockAllButton.Name = "SpellsBlackMagicLockAllButton";
+            this.SpellsBlackMagicLockAllButton.Size = new System.Drawing.Size(100, 20);
+            this.SpellsBlackMagicLockAllButton.TabIndex = 1;
+            this.SpellsBlackMagicLockAllButton.Text = "Lock All";
+            this.SpellsBlackMagicLockAllButton.UseVisualStyleBackColor = true;
+            this.SpellsBlackMagicLockAllButton.Click += new System.EventHandler(this.SpellsBlackMagicLockAllButton_Click);
+            // 
+            // SpellsBlackMagicUnlockAllButton
+            // 
+            this.SpellsBlackMagicUnlockAllButton.Location = new System.Drawing.Point(80, 3);
+            this.SpellsBlackMagicUnlockAllButton.Name = "SpellsBlackMagicUnlockAllButton";
+            this.SpellsBlackMagicUnlockAllButton.Size = new System.Drawing.Size(100, 20);
+            this.SpellsBlackMagicUnlockAllButton.TabIndex = 0;
+            this.SpellsBlackMagicUnlockAllButton.Text = "Unlock All";
+            this.SpellsBlackMagicUnlockAllButton.UseVisualStyleBackColor = true;
+            this.SpellsBlackMagicUnlockAllButton.Click += new System.EventHandler(this.SpellsBlackMagicUnlockAllButton_Click);
+            // 
+            // SpellsSpiritMagicTabPage
+            // 
+            this.SpellsSpiritMagicTabPage.Controls.Add(this.SpellsSpiritMagicTableLayoutPanel);
+            this.SpellsSpiritMagicTabPage.Controls.Add(this.SpellsSpiritMagicPanel);
+            this.SpellsSpiritMagicTabPage.Location = new System.Drawing.Point(4, 22);
+            this.SpellsSpiritMagicTabPage.Name = "SpellsSpiritMagicTabPage";
+            this.SpellsSpiritMagicTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.SpellsSpiritMagicTabPage.Size = new System.Drawing.Size(372, 249);
+            this.SpellsSpiritMagicTabPage.TabIndex = 2;
+            this.SpellsSpiritMagicTabPage.Text = "Spirit Magic";
+            this.SpellsSpiritMagicTabPage.UseVisualStyleBackColor = true;
+            // 
+            // SpellsSpiritMagicTableLayoutPanel
+            // 
+            this.SpellsSpiritMagicTableLayoutPanel.ColumnCount = 4;
+            this.SpellsSpiritMagicTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+            this.SpellsSpiritMagicTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+            this.SpellsSpiritMagicTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+            this.SpellsSpiritMagicTableLayoutPanel.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 25F));
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicSacrificeSelfButton, 3, 7);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicAllMindusButton, 2, 7);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicAllPowerusButton, 1, 7);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicRegenerusButton, 0, 7);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicRandomButton, 3, 6);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicReversaButton, 2, 6);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicShadowusButton, 1, 6);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicRefreshusButton, 0, 6);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicResetButton, 3, 5);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicAilmentBreakButton, 2, 5);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicDelayButton, 1, 5);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicFasterButton, 0, 5);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicSplitterButton, 3, 4);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicMindusButton, 2, 4);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicPowerusButton, 1, 4);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicRegeneraButton, 0, 4);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicVirusButton, 3, 3);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicFearButton, 2, 3);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicShadowaButton, 1, 3);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicRefreshaButton, 0, 3);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicLostButton, 3, 2);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicAilmentVoidButton, 2, 2);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicSlowerButton, 1, 2);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicSpeedaButton, 0, 2);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicGambleButton, 3, 1);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicMindaButton, 2, 1);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicPoweraButton, 1, 1);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicRegenerateButton, 0, 1);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicChimeButton, 3, 0);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicDodgerButton, 2, 0);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicShadowButton, 1, 0);
+            this.SpellsSpiritMagicTableLayoutPanel.Controls.Add(this.SpellsSpiritMagicRefreshButton, 0, 0);
+            this.SpellsSpiritMagicTableLayoutPanel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicTableLayoutPanel.Location = new System.Drawing.Point(3, 3);
+            this.SpellsSpiritMagicTableLayoutPanel.Name = "SpellsSpiritMagicTableLayoutPanel";
+            this.SpellsSpiritMagicTableLayoutPanel.RowCount = 8;
+            this.SpellsSpiritMagicTableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.SpellsSpiritMagicTableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.SpellsSpiritMagicTableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.SpellsSpiritMagicTableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.SpellsSpiritMagicTableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.SpellsSpiritMagicTableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.SpellsSpiritMagicTableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.SpellsSpiritMagicTableLayoutPanel.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 12.5F));
+            this.SpellsSpiritMagicTableLayoutPanel.Size = new System.Drawing.Size(366, 216);
+            this.SpellsSpiritMagicTableLayoutPanel.TabIndex = 8;
+            // 
+            // SpellsSpiritMagicSacrificeSelfButton
+            // 
+            this.SpellsSpiritMagicSacrificeSelfButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicSacrificeSelfButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicSacrificeSelfButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicSacrificeSelfButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicSacrificeSelfButton.Location = new System.Drawing.Point(273, 189);
+            this.SpellsSpiritMagicSacrificeSelfButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicSacrificeSelfButton.Name = "SpellsSpiritMagicSacrificeSelfButton";
+            this.SpellsSpiritMagicSacrificeSelfButton.Size = new System.Drawing.Size(93, 27);
+            this.SpellsSpiritMagicSacrificeSelfButton.TabIndex = 31;
+            this.SpellsSpiritMagicSacrificeSelfButton.Text = "Sacrifice Self";
+            this.SpellsSpiritMagicSacrificeSelfButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicSacrificeSelfButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicAllMindusButton
+            // 
+            this.SpellsSpiritMagicAllMindusButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicAllMindusButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicAllMindusButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicAllMindusButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicAllMindusButton.Location = new System.Drawing.Point(182, 189);
+            this.SpellsSpiritMagicAllMindusButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicAllMindusButton.Name = "SpellsSpiritMagicAllMindusButton";
+            this.SpellsSpiritMagicAllMindusButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsSpiritMagicAllMindusButton.TabIndex = 30;
+            this.SpellsSpiritMagicAllMindusButton.Text = "All-Mindus";
+            this.SpellsSpiritMagicAllMindusButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicAllMindusButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicAllPowerusButton
+            // 
+            this.SpellsSpiritMagicAllPowerusButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicAllPowerusButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicAllPowerusButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicAllPowerusButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicAllPowerusButton.Location = new System.Drawing.Point(91, 189);
+            this.SpellsSpiritMagicAllPowerusButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicAllPowerusButton.Name = "SpellsSpiritMagicAllPowerusButton";
+            this.SpellsSpiritMagicAllPowerusButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsSpiritMagicAllPowerusButton.TabIndex = 29;
+            this.SpellsSpiritMagicAllPowerusButton.Text = "All-Powerus";
+            this.SpellsSpiritMagicAllPowerusButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicAllPowerusButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicRegenerusButton
+            // 
+            this.SpellsSpiritMagicRegenerusButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicRegenerusButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicRegenerusButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicRegenerusButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicRegenerusButton.Location = new System.Drawing.Point(0, 189);
+            this.SpellsSpiritMagicRegenerusButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicRegenerusButton.Name = "SpellsSpiritMagicRegenerusButton";
+            this.SpellsSpiritMagicRegenerusButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsSpiritMagicRegenerusButton.TabIndex = 28;
+            this.SpellsSpiritMagicRegenerusButton.Text = "Regenerus";
+            this.SpellsSpiritMagicRegenerusButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicRegenerusButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicRandomButton
+            // 
+            this.SpellsSpiritMagicRandomButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicRandomButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicRandomButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicRandomButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicRandomButton.Location = new System.Drawing.Point(273, 162);
+            this.SpellsSpiritMagicRandomButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicRandomButton.Name = "SpellsSpiritMagicRandomButton";
+            this.SpellsSpiritMagicRandomButton.Size = new System.Drawing.Size(93, 27);
+            this.SpellsSpiritMagicRandomButton.TabIndex = 27;
+            this.SpellsSpiritMagicRandomButton.Text = "Random";
+            this.SpellsSpiritMagicRandomButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicRandomButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicReversaButton
+            // 
+            this.SpellsSpiritMagicReversaButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicReversaButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicReversaButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicReversaButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicReversaButton.Location = new System.Drawing.Point(182, 162);
+            this.SpellsSpiritMagicReversaButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicReversaButton.Name = "SpellsSpiritMagicReversaButton";
+            this.SpellsSpiritMagicReversaButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsSpiritMagicReversaButton.TabIndex = 26;
+            this.SpellsSpiritMagicReversaButton.Text = "Reversa";
+            this.SpellsSpiritMagicReversaButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicReversaButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicShadowusButton
+            // 
+            this.SpellsSpiritMagicShadowusButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicShadowusButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicShadowusButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicShadowusButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicShadowusButton.Location = new System.Drawing.Point(91, 162);
+            this.SpellsSpiritMagicShadowusButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicShadowusButton.Name = "SpellsSpiritMagicShadowusButton";
+            this.SpellsSpiritMagicShadowusButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsSpiritMagicShadowusButton.TabIndex = 25;
+            this.SpellsSpiritMagicShadowusButton.Text = "Shadowus";
+            this.SpellsSpiritMagicShadowusButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicShadowusButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicRefreshusButton
+            // 
+            this.SpellsSpiritMagicRefreshusButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicRefreshusButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicRefreshusButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicRefreshusButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicRefreshusButton.Location = new System.Drawing.Point(0, 162);
+            this.SpellsSpiritMagicRefreshusButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicRefreshusButton.Name = "SpellsSpiritMagicRefreshusButton";
+            this.SpellsSpiritMagicRefreshusButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsSpiritMagicRefreshusButton.TabIndex = 24;
+            this.SpellsSpiritMagicRefreshusButton.Text = "Refreshus";
+            this.SpellsSpiritMagicRefreshusButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicRefreshusButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicResetButton
+            // 
+            this.SpellsSpiritMagicResetButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicResetButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicResetButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicResetButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicResetButton.Location = new System.Drawing.Point(273, 135);
+            this.SpellsSpiritMagicResetButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicResetButton.Name = "SpellsSpiritMagicResetButton";
+            this.SpellsSpiritMagicResetButton.Size = new System.Drawing.Size(93, 27);
+            this.SpellsSpiritMagicResetButton.TabIndex = 23;
+            this.SpellsSpiritMagicResetButton.Text = "Reset";
+            this.SpellsSpiritMagicResetButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicResetButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicAilmentBreakButton
+            // 
+            this.SpellsSpiritMagicAilmentBreakButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicAilmentBreakButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicAilmentBreakButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicAilmentBreakButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicAilmentBreakButton.Location = new System.Drawing.Point(182, 135);
+            this.SpellsSpiritMagicAilmentBreakButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicAilmentBreakButton.Name = "SpellsSpiritMagicAilmentBreakButton";
+            this.SpellsSpiritMagicAilmentBreakButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsSpiritMagicAilmentBreakButton.TabIndex = 22;
+            this.SpellsSpiritMagicAilmentBreakButton.Text = "Ailment Break";
+            this.SpellsSpiritMagicAilmentBreakButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicAilmentBreakButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicDelayButton
+            // 
+            this.SpellsSpiritMagicDelayButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicDelayButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicDelayButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicDelayButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicDelayButton.Location = new System.Drawing.Point(91, 135);
+            this.SpellsSpiritMagicDelayButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicDelayButton.Name = "SpellsSpiritMagicDelayButton";
+            this.SpellsSpiritMagicDelayButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsSpiritMagicDelayButton.TabIndex = 21;
+            this.SpellsSpiritMagicDelayButton.Text = "Delay";
+            this.SpellsSpiritMagicDelayButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicDelayButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicFasterButton
+            // 
+            this.SpellsSpiritMagicFasterButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicFasterButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicFasterButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicFasterButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicFasterButton.Location = new System.Drawing.Point(0, 135);
+            this.SpellsSpiritMagicFasterButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicFasterButton.Name = "SpellsSpiritMagicFasterButton";
+            this.SpellsSpiritMagicFasterButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsSpiritMagicFasterButton.TabIndex = 20;
+            this.SpellsSpiritMagicFasterButton.Text = "Faster";
+            this.SpellsSpiritMagicFasterButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicFasterButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicSplitterButton
+            // 
+            this.SpellsSpiritMagicSplitterButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicSplitterButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicSplitterButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicSplitterButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicSplitterButton.Location = new System.Drawing.Point(273, 108);
+            this.SpellsSpiritMagicSplitterButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicSplitterButton.Name = "SpellsSpiritMagicSplitterButton";
+            this.SpellsSpiritMagicSplitterButton.Size = new System.Drawing.Size(93, 27);
+            this.SpellsSpiritMagicSplitterButton.TabIndex = 19;
+            this.SpellsSpiritMagicSplitterButton.Text = "Splitter";
+            this.SpellsSpiritMagicSplitterButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicSplitterButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicMindusButton
+            // 
+            this.SpellsSpiritMagicMindusButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicMindusButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicMindusButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicMindusButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicMindusButton.Location = new System.Drawing.Point(182, 108);
+            this.SpellsSpiritMagicMindusButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicMindusButton.Name = "SpellsSpiritMagicMindusButton";
+            this.SpellsSpiritMagicMindusButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsSpiritMagicMindusButton.TabIndex = 18;
+            this.SpellsSpiritMagicMindusButton.Text = "Mindus";
+            this.SpellsSpiritMagicMindusButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicMindusButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicPowerusButton
+            // 
+            this.SpellsSpiritMagicPowerusButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicPowerusButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicPowerusButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicPowerusButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicPowerusButton.Location = new System.Drawing.Point(91, 108);
+            this.SpellsSpiritMagicPowerusButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicPowerusButton.Name = "SpellsSpiritMagicPowerusButton";
+            this.SpellsSpiritMagicPowerusButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsSpiritMagicPowerusButton.TabIndex = 17;
+            this.SpellsSpiritMagicPowerusButton.Text = "Powerus";
+            this.SpellsSpiritMagicPowerusButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicPowerusButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicRegeneraButton
+            // 
+            this.SpellsSpiritMagicRegeneraButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicRegeneraButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicRegeneraButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicRegeneraButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicRegeneraButton.Location = new System.Drawing.Point(0, 108);
+            this.SpellsSpiritMagicRegeneraButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicRegeneraButton.Name = "SpellsSpiritMagicRegeneraButton";
+            this.SpellsSpiritMagicRegeneraButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsSpiritMagicRegeneraButton.TabIndex = 16;
+            this.SpellsSpiritMagicRegeneraButton.Text = "Regenera";
+            this.SpellsSpiritMagicRegeneraButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicRegeneraButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicVirusButton
+            // 
+            this.SpellsSpiritMagicVirusButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicVirusButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicVirusButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicVirusButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicVirusButton.Location = new System.Drawing.Point(273, 81);
+            this.SpellsSpiritMagicVirusButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicVirusButton.Name = "SpellsSpiritMagicVirusButton";
+            this.SpellsSpiritMagicVirusButton.Size = new System.Drawing.Size(93, 27);
+            this.SpellsSpiritMagicVirusButton.TabIndex = 15;
+            this.SpellsSpiritMagicVirusButton.Text = "Virus";
+            this.SpellsSpiritMagicVirusButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicVirusButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicFearButton
+            // 
+            this.SpellsSpiritMagicFearButton.BackColor = System.Drawing.Color.Transparent;
+            this.SpellsSpiritMagicFearButton.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.SpellsSpiritMagicFearButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SpellsSpiritMagicFearButton.ForeColor = System.Drawing.Color.Red;
+            this.SpellsSpiritMagicFearButton.Location = new System.Drawing.Point(182, 81);
+            this.SpellsSpiritMagicFearButton.Margin = new System.Windows.Forms.Padding(0);
+            this.SpellsSpiritMagicFearButton.Name = "SpellsSpiritMagicFearButton";
+            this.SpellsSpiritMagicFearButton.Size = new System.Drawing.Size(91, 27);
+            this.SpellsSpiritMagicFearButton.TabIndex = 14;
+            this.SpellsSpiritMagicFearButton.Text = "Fear";
+            this.SpellsSpiritMagicFearButton.UseVisualStyleBackColor = false;
+            this.SpellsSpiritMagicFearButton.Click += new System.EventHandler(this.SpellsButton_Click);
+            // 
+            // SpellsSpiritMagicShadowaButton
+            // 
+            this.SpellsSpiritMagicShadowaButton.BackColor = System.Drawing.Color.Transparent;
+        }
     }
 }
