@@ -1,0 +1,104 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LostOdysseySaveEditor.Tests
+{
+    /// <summary>
+    /// Drives MainForm as a user does: clicks its controls and answers the modal forms it opens.
+    /// </summary>
+    internal static class User
+    {
+        public static MainForm Start()
+        {
+            var form = new MainForm();
+            form.Show();
+            return form;
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// Answers each modal form that the next action opens, in turn, from a WinForms Timer,
+        /// and returns the captions of the forms answered.
+        /// </summary>
+        public static List<string> Answer(params Action<Form>[] answers)
+        {
+            var captions = new List<string>();
+            var queue = new Queue<Action<Form>>(answers);
+            var timer = new Timer { Interval = 50 };
+
+            timer.Tick += (sender, e) =>
+            {
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !captions.Contains(f.Text + f.GetHashCode()));
+
+                if (dialog == null)
+                {
+                    return;
+                }
+
+                captions.Add(dialog.Text + dialog.GetHashCode());
+                queue.Dequeue()(dialog);
+
+                if (queue.Count == 0)
+                {
+                    timer.Dispose();
+                }
+            };
+            timer.Start();
+            return captions;
+        }
+
+        /// <summary>
+        /// Types the path into the file dialog's name box and presses its Open button.
+        /// </summary>
+        public static void Choose(Form dialog, string path)
+        {
+            var boxes = All(dialog).OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+            boxes.Single().Text = path;
+            All(dialog).OfType<Button>().Single(b => b.Text.Replace("&", "") == "Open").PerformClick();
+        }
+
+        /// <summary>
+        /// Presses a message box's OK button.
+        /// </summary>
+        public static void Ok(Form box)
+        {
+            All(box).OfType<Button>().Single(b => b.Text.Replace("&", "") == "OK").PerformClick();
+        }
+
+        /// <summary>
+        /// Presses Open, chooses the file in the dialog and answers any message box with OK.
+        /// Returns the captions of the message boxes.
+        /// </summary>
+        public static List<string> Open(MainForm form, string path, int boxes = 0)
+        {
+            var answers = new List<Action<Form>> { dialog => Choose(dialog, path) };
+            answers.AddRange(Enumerable.Repeat<Action<Form>>(Ok, boxes));
+            var captions = Answer(answers.ToArray());
+            Find<Button>(form, "OpenButton").PerformClick();
+            return captions.Skip(1).ToList();
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+
+                foreach (var grandchild in All(child))
+                {
+                    yield return grandchild;
+                }
+            }
+        }
+    }
+}
