@@ -951,7 +951,7 @@ namespace LostOdysseySaveEditor
             SaveInfo._CharacterFormationFlagOffsets.Add("Ming", 29488);
             SaveInfo._CharacterFormationFlagOffsets.Add("Sarah", 43796);
             SaveInfo._CharacterFormationFlagOffsets.Add("Jansen", 58104);
-            SaveInfo._CharacterFormationFlagOffsets.Add("Cooke", 72428);
+            SaveInfo._CharacterFormationFlagOffsets.Add("Cooke", 72412);
             SaveInfo._CharacterFormationFlagOffsets.Add("Mack", 86720);
             SaveInfo._CharacterFormationFlagOffsets.Add("Sed", 101028);
             SaveInfo._CharacterFormationFlagOffsets.Add("Tolten", 115336);

@@ -88,6 +88,16 @@ namespace LostOdysseySaveEditor.Tests
             return captions.Skip(1).ToList();
         }
 
+        /// <summary>
+        /// Presses Save and answers any message box with OK. Returns the captions of the boxes.
+        /// </summary>
+        public static List<string> Save(MainForm form, int boxes = 0)
+        {
+            var captions = Answer(Enumerable.Repeat<Action<Form>>(Ok, boxes).ToArray());
+            Find<Button>(form, "SaveButton").PerformClick();
+            return captions;
+        }
+
         private static IEnumerable<Control> All(Control parent)
         {
             foreach (Control child in parent.Controls)
