@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 using Xunit;
@@ -96,6 +97,27 @@ namespace LostOdysseySaveEditor.Tests
             var captions = Answer(Enumerable.Repeat<Action<Form>>(Ok, boxes).ToArray());
             Find<Button>(form, "SaveButton").PerformClick();
             return captions;
+        }
+
+        /// <summary>
+        /// Raises a control's event through its On method, as a click or double-click does.
+        /// </summary>
+        public static void Raise(Control control, string onEvent)
+        {
+            control.GetType().GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null)
+                .Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Brings the tab page into view, with every tab page that holds it.
+        /// </summary>
+        public static void Show(MainForm form, params string[] tabPages)
+        {
+            foreach (var name in tabPages)
+            {
+                var page = Find<TabPage>(form, name);
+                ((TabControl)page.Parent).SelectedTab = page;
+            }
         }
 
         private static IEnumerable<Control> All(Control parent)
