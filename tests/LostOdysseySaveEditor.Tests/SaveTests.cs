@@ -96,11 +96,11 @@ namespace LostOdysseySaveEditor.Tests
                     User.Raise(User.Find<PictureBox>(form, "Formation" + place.Split(':')[1] + "PictureBox"), "OnDoubleClick");
                 }
 
-                Assert.Equal("Formation Error", User.Save(form, boxes: 1).Single().Substring(0, 15));
+                Assert.Equal("Formation Error", User.Save(form, boxes: 1).Single());
 
                 User.Raise(User.Find<PictureBox>(form, "FormationFront2PictureBox"), "OnDoubleClick");
                 User.Raise(User.Find<PictureBox>(form, "FormationFront4PictureBox"), "OnDoubleClick");
-                Assert.Equal("Formation Error", User.Save(form, boxes: 1).Single().Substring(0, 15));
+                Assert.Equal("Formation Error", User.Save(form, boxes: 1).Single());
 
                 Assert.True(User.Find<Button>(form, "SaveButton").Visible);
             }

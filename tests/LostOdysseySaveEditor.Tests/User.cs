@@ -34,19 +34,27 @@ namespace LostOdysseySaveEditor.Tests
         public static List<string> Answer(params Action<Form>[] answers)
         {
             var captions = new List<string>();
+            var answered = new List<Form>();
             var queue = new Queue<Action<Form>>(answers);
+
+            if (queue.Count == 0)
+            {
+                return captions;
+            }
+
             var timer = new Timer { Interval = 50 };
 
             timer.Tick += (sender, e) =>
             {
-                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !captions.Contains(f.Text + f.GetHashCode()));
+                var dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && !answered.Contains(f));
 
                 if (dialog == null)
                 {
                     return;
                 }
 
-                captions.Add(dialog.Text + dialog.GetHashCode());
+                answered.Add(dialog);
+                captions.Add(dialog.Text);
                 queue.Dequeue()(dialog);
 
                 if (queue.Count == 0)
