@@ -34,17 +34,17 @@ namespace X360.STFS
 
             try
             {
-                this.headerSize = (int)ToNumber(this.Read(0x340, 4), 0, 4, false);
+                this.headerSize = (int)this.ReadNumber(0x340, 4, false);
                 this.blockArea = (this.headerSize + BlockSize - 1) / BlockSize * BlockSize;
-                this.allocatedBlocks = (int)ToNumber(this.Read(0x395, 4), 0, 4, false);
+                this.allocatedBlocks = (int)this.ReadNumber(0x395, 4, false);
 
                 if (this.headerSize < 0x3A0 || this.allocatedBlocks > MaxDataBlocks)
                 {
-                    throw new NotSupportedException("Only packages with one hash table are supported.");
+                    throw new NotSupportedException("Only packages with a whole header and one hash table are supported.");
                 }
 
-                var tableBlocks = (int)ToNumber(this.Read(0x37C, 2), 0, 2, true);
-                var block = (int)ToNumber(this.Read(0x37E, 3), 0, 3, true);
+                var tableBlocks = (int)this.ReadNumber(0x37C, 2, true);
+                var block = (int)this.ReadNumber(0x37E, 3, true);
 
                 for (var i = 0; i < tableBlocks; i++, block = this.NextBlock(block))
                 {
@@ -109,7 +109,7 @@ namespace X360.STFS
 
         internal int NextBlock(int block)
         {
-            return (int)ToNumber(this.Read(this.blockArea + block * 0x18 + 0x15, 3), 0, 3, false);
+            return (int)this.ReadNumber(this.blockArea + block * 0x18 + 0x15, 3, false);
         }
 
         internal byte[] ReadBlock(int block)
@@ -160,6 +160,11 @@ namespace X360.STFS
             }
 
             return this.blockArea + (block + 1L) * BlockSize;
+        }
+
+        private uint ReadNumber(long offset, int length, bool littleEndian)
+        {
+            return ToNumber(this.Read(offset, length), 0, length, littleEndian);
         }
 
         private byte[] Read(long offset, int length)
