@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -67,13 +68,20 @@ namespace LostOdysseySaveEditor.Tests
         }
 
         /// <summary>
-        /// Types the path into the file dialog's name box and presses its Open button.
+        /// Types the file's folder into the file dialog's name box and presses its Open button, then
+        /// does the same with the path. Mono's dialog refuses a typed path while it shows a folder
+        /// that does not exist, as it does when the last folder it remembers is gone.
         /// </summary>
         public static void Choose(Form dialog, string path)
         {
-            var boxes = All(dialog).OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
-            boxes.Single().Text = path;
-            All(dialog).OfType<Button>().Single(b => b.Text.Replace("&", "") == "Open").PerformClick();
+            var box = All(dialog).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
+            var open = All(dialog).OfType<Button>().Single(b => b.Text.Replace("&", "") == "Open");
+
+            foreach (var text in new[] { Path.GetDirectoryName(path), path })
+            {
+                box.Text = text;
+                open.PerformClick();
+            }
         }
 
         /// <summary>
