@@ -287,6 +287,7 @@ namespace LostOdysseySaveEditor
                     formationSlotX.BackgroundImage = null;
                 }
             }
+            FormationSlotPictureBox_DoubleClick(formationSlot, e);
             formationSlot.Tag = characterName;
             formationSlot.BackgroundImage = formationCharacterColorImages[characterName];
             formationCharacter.Enabled = false;

@@ -133,6 +133,11 @@ namespace LostOdysseySaveEditor.Tests
                 Assert.Null(slot.Tag);
                 Assert.Null(slot.BackgroundImage);
                 Assert.True(portrait.Enabled);
+
+                User.Raise(portrait, "OnDoubleClick");
+                User.Raise(User.Find<PictureBox>(form, "FormationJansenPictureBox"), "OnDoubleClick");
+                Assert.Equal("Jansen", slot.Tag);
+                Assert.True(portrait.Enabled);
             }
         }
     }
