@@ -474,6 +474,19 @@ namespace LostOdysseySaveEditor
 					package = null;
 				}
 
+				// Rows and formation places the read had already added are removed, so the next
+				// open starts from empty lists and slots.
+				foreach (var listView in new[] { ItemsListView, WeaponsListView, RingsListView, AccessoriesListView, ComponentsListView, ValuablesListView,
+												 SkillsKaimListView, SkillsSethListView, SkillsMingListView, SkillsSarahListView })
+				{
+					listView.Items.Clear();
+				}
+
+				foreach (var formationSlot in formationSlots)
+				{
+					FormationSlotPictureBox_DoubleClick(formationSlot, EventArgs.Empty);
+				}
+
 				MessageBox.Show(this, string.Format("An error occurred while attempting to open the specified save:\r\n\r\n{0}", ex.Message),
 					"Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
