@@ -485,7 +485,7 @@ namespace LostOdysseySaveEditor
             SaveInfo._RingOffsets.Add("Cyclone Ring", 162088);
             SaveInfo._RingOffsets.Add("Dark Crystal Ring", 159332);
             SaveInfo._RingOffsets.Add("Daydream Ring Ultra", 159252);
-            SaveInfo._RingOffsets.Add("Daydream Ultra", 159240);
+            SaveInfo._RingOffsets.Add("Daydream Ring", 159240);
             SaveInfo._RingOffsets.Add("Demolition Ring", 159224);
             SaveInfo._RingOffsets.Add("Demolition Ring Ultra", 159236);
             SaveInfo._RingOffsets.Add("Demon King Ring", 159348);
@@ -633,7 +633,7 @@ namespace LostOdysseySaveEditor
             SaveInfo._RingOffsets.Add("Stream Ring", 162084);
             SaveInfo._RingOffsets.Add("Sun Ring", 162120);
             SaveInfo._RingOffsets.Add("Super Kelo Ring", 158704);
-            SaveInfo._RingOffsets.Add("Super Kelo Rubg Ultra", 158800);
+            SaveInfo._RingOffsets.Add("Super Kelo Ring Ultra", 158800);
             SaveInfo._RingOffsets.Add("System Ring", 158660);
             SaveInfo._RingOffsets.Add("System Ring Ultra", 158756);
             SaveInfo._RingOffsets.Add("Terror Ring", 158888);
