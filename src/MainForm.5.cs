@@ -66,7 +66,10 @@ namespace LostOdysseySaveEditor
 
 					// The tool rewrites the temp file in place, so it must exit before the file is
 					// read back.
-					Process.Start(psi).WaitForExit();
+					using (var process = Process.Start(psi))
+					{
+						process.WaitForExit();
+					}
 
 					saveStream = new MemoryStream(File.ReadAllBytes(saveTempFilePath));
 
@@ -797,7 +800,10 @@ namespace LostOdysseySaveEditor
 				// The tool re-encrypts the temp file in place; the injection that follows reads
 				// that file, so it must finish first. The package is then re-signed with the
 				// bundled key and closed.
-				Process.Start(psi).WaitForExit();
+				using (var process = Process.Start(psi))
+				{
+					process.WaitForExit();
+				}
 
 				// Save file.
 				saveFile.Inject(saveTempFilePath);
