@@ -63,8 +63,8 @@ namespace LostOdysseySaveEditor
             this.SkillsKaimUnlockButton = new System.Windows.Forms.Button();
             this.SkillsSethTabPage = new System.Windows.Forms.TabPage();
             this.SkillsSethListView = new System.Windows.Forms.ListView();
-            this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
-            this.columnHeader2 = new System.Windows.Forms.ColumnHeader();
+            this.SkillsSethNameColumnHeader = new System.Windows.Forms.ColumnHeader();
+            this.SkillsSethStateColumnHeader = new System.Windows.Forms.ColumnHeader();
             this.SkillsSethPanel = new System.Windows.Forms.Panel();
             this.SkillsSethLockAllButton = new System.Windows.Forms.Button();
             this.SkillsSethUnlockAllButton = new System.Windows.Forms.Button();
@@ -72,8 +72,8 @@ namespace LostOdysseySaveEditor
             this.SkillsSethUnlockButton = new System.Windows.Forms.Button();
             this.SkillsMingTabPage = new System.Windows.Forms.TabPage();
             this.SkillsMingListView = new System.Windows.Forms.ListView();
-            this.columnHeader3 = new System.Windows.Forms.ColumnHeader();
-            this.columnHeader4 = new System.Windows.Forms.ColumnHeader();
+            this.SkillsMingNameColumnHeader = new System.Windows.Forms.ColumnHeader();
+            this.SkillsMingStateColumnHeader = new System.Windows.Forms.ColumnHeader();
             this.SkillsMingPanel = new System.Windows.Forms.Panel();
             this.SkillsMingLockAllButton = new System.Windows.Forms.Button();
             this.SkillsMingUnlockAllButton = new System.Windows.Forms.Button();
@@ -81,8 +81,8 @@ namespace LostOdysseySaveEditor
             this.SkillsMingUnlockButton = new System.Windows.Forms.Button();
             this.SkillsSarahTabPage = new System.Windows.Forms.TabPage();
             this.SkillsSarahListView = new System.Windows.Forms.ListView();
-            this.columnHeader5 = new System.Windows.Forms.ColumnHeader();
-            this.columnHeader6 = new System.Windows.Forms.ColumnHeader();
+            this.SkillsSarahNameColumnHeader = new System.Windows.Forms.ColumnHeader();
+            this.SkillsSarahStateColumnHeader = new System.Windows.Forms.ColumnHeader();
             this.SkillsSarahPanel = new System.Windows.Forms.Panel();
             this.SkillsSarahLockAllButton = new System.Windows.Forms.Button();
             this.SkillsSarahUnlockAllButton = new System.Windows.Forms.Button();

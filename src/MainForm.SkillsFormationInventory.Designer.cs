@@ -114,7 +114,7 @@ namespace LostOdysseySaveEditor
 			// 
 			// SkillsSethListView
 			// 
-			this.SkillsSethListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.columnHeader1, this.columnHeader2 });
+			this.SkillsSethListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.SkillsSethNameColumnHeader, this.SkillsSethStateColumnHeader });
 			this.SkillsSethListView.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.SkillsSethListView.FullRowSelect = true;
 			this.SkillsSethListView.GridLines = true;
@@ -129,14 +129,14 @@ namespace LostOdysseySaveEditor
 			this.SkillsSethListView.View = System.Windows.Forms.View.Details;
 			this.SkillsSethListView.DoubleClick += new System.EventHandler(this.SkillsSethListView_DoubleClick);
 			// 
-			// columnHeader1
+			// SkillsSethNameColumnHeader
 			// 
-			this.columnHeader1.Text = "Name";
-			this.columnHeader1.Width = 280;
+			this.SkillsSethNameColumnHeader.Text = "Name";
+			this.SkillsSethNameColumnHeader.Width = 280;
 			// 
-			// columnHeader2
+			// SkillsSethStateColumnHeader
 			// 
-			this.columnHeader2.Text = "State";
+			this.SkillsSethStateColumnHeader.Text = "State";
 			// 
 			// SkillsSethPanel
 			// 
@@ -205,7 +205,7 @@ namespace LostOdysseySaveEditor
 			// 
 			// SkillsMingListView
 			// 
-			this.SkillsMingListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.columnHeader3, this.columnHeader4 });
+			this.SkillsMingListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.SkillsMingNameColumnHeader, this.SkillsMingStateColumnHeader });
 			this.SkillsMingListView.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.SkillsMingListView.FullRowSelect = true;
 			this.SkillsMingListView.GridLines = true;
@@ -220,14 +220,14 @@ namespace LostOdysseySaveEditor
 			this.SkillsMingListView.View = System.Windows.Forms.View.Details;
 			this.SkillsMingListView.DoubleClick += new System.EventHandler(this.SkillsMingListView_DoubleClick);
 			// 
-			// columnHeader3
+			// SkillsMingNameColumnHeader
 			// 
-			this.columnHeader3.Text = "Name";
-			this.columnHeader3.Width = 280;
+			this.SkillsMingNameColumnHeader.Text = "Name";
+			this.SkillsMingNameColumnHeader.Width = 280;
 			// 
-			// columnHeader4
+			// SkillsMingStateColumnHeader
 			// 
-			this.columnHeader4.Text = "State";
+			this.SkillsMingStateColumnHeader.Text = "State";
 			// 
 			// SkillsMingPanel
 			// 
@@ -296,7 +296,7 @@ namespace LostOdysseySaveEditor
 			// 
 			// SkillsSarahListView
 			// 
-			this.SkillsSarahListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.columnHeader5, this.columnHeader6 });
+			this.SkillsSarahListView.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] { this.SkillsSarahNameColumnHeader, this.SkillsSarahStateColumnHeader });
 			this.SkillsSarahListView.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.SkillsSarahListView.FullRowSelect = true;
 			this.SkillsSarahListView.GridLines = true;
@@ -311,14 +311,14 @@ namespace LostOdysseySaveEditor
 			this.SkillsSarahListView.View = System.Windows.Forms.View.Details;
 			this.SkillsSarahListView.DoubleClick += new System.EventHandler(this.SkillsSarahListView_DoubleClick);
 			// 
-			// columnHeader5
+			// SkillsSarahNameColumnHeader
 			// 
-			this.columnHeader5.Text = "Name";
-			this.columnHeader5.Width = 280;
+			this.SkillsSarahNameColumnHeader.Text = "Name";
+			this.SkillsSarahNameColumnHeader.Width = 280;
 			// 
-			// columnHeader6
+			// SkillsSarahStateColumnHeader
 			// 
-			this.columnHeader6.Text = "State";
+			this.SkillsSarahStateColumnHeader.Text = "State";
 			// 
 			// SkillsSarahPanel
 			// 
