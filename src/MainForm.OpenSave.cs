@@ -388,15 +388,15 @@ namespace LostOdysseySaveEditor
 						{
 							if (formationSlot.Tag != null)
 							{
-								var roster = (string)formationSlot.Tag;
+								var characterName = (string)formationSlot.Tag;
 
 								// A tagged slot shows the colour portrait, and that character's
 								// roster button is disabled and greyed. This keeps one character
 								// from being placed in two slots.
-								formationSlot.BackgroundImage = formationCharacterColorImages[roster];
+								formationSlot.BackgroundImage = formationCharacterColorImages[characterName];
 
-								formationCharacters[roster].Enabled = false;
-								formationCharacters[roster].BackgroundImage = formationCharacterBWImages[roster];
+								formationCharacters[characterName].Enabled = false;
+								formationCharacters[characterName].BackgroundImage = formationCharacterBWImages[characterName];
 							}
 						}
 
@@ -675,10 +675,10 @@ namespace LostOdysseySaveEditor
 					{
 						if (formationSlot.Tag != null)
 						{
-							var roster = (string)formationSlot.Tag;
+							var characterName = (string)formationSlot.Tag;
 
 							writer.Position = SaveInfo.FormationSlotOffsets[index];
-							writer.WriteUInt32(SaveInfo.CharacterFormationIDs[roster]);
+							writer.WriteUInt32(SaveInfo.CharacterFormationIDs[characterName]);
                             writer.Flush();
 							index++;
 						}
@@ -688,9 +688,9 @@ namespace LostOdysseySaveEditor
 					{
 						if (formationSlot.Tag != null)
 						{
-							var roster = (string)formationSlot.Tag;
+							var characterName = (string)formationSlot.Tag;
 
-							writer.Position = SaveInfo.CharacterFormationFlagOffsets[roster];
+							writer.Position = SaveInfo.CharacterFormationFlagOffsets[characterName];
 							// Front is written as 0 and back as 0x80000000, which matches the read
 							// side, where a true flag counts as back.
 							writer.WriteUInt32(0x00000000);
@@ -702,9 +702,9 @@ namespace LostOdysseySaveEditor
 					{
 						if (formationSlot.Tag != null)
 						{
-							var roster = (string)formationSlot.Tag;
+							var characterName = (string)formationSlot.Tag;
 
-							writer.Position = SaveInfo.CharacterFormationFlagOffsets[roster];
+							writer.Position = SaveInfo.CharacterFormationFlagOffsets[characterName];
 							writer.WriteUInt32(0x80000000);
                             writer.Flush();
 						}
@@ -750,40 +750,40 @@ namespace LostOdysseySaveEditor
                     writer.Flush();
 				}
 
-				foreach (ListViewItem accessory in ComponentsListView.Items)
+				foreach (ListViewItem component in ComponentsListView.Items)
 				{
-					writer.Position = SaveInfo.ComponentOffsets[accessory.SubItems[0].Text];
-					writer.WriteSingle(float.Parse(accessory.SubItems[1].Text));
+					writer.Position = SaveInfo.ComponentOffsets[component.SubItems[0].Text];
+					writer.WriteSingle(float.Parse(component.SubItems[1].Text));
                     writer.Flush();
 				}
 
-				foreach (ListViewItem accessory in ValuablesListView.Items)
+				foreach (ListViewItem valuable in ValuablesListView.Items)
 				{
-					writer.Position = SaveInfo.ValuableOffsets[accessory.SubItems[0].Text];
-					writer.WriteSingle(float.Parse(accessory.SubItems[1].Text));
+					writer.Position = SaveInfo.ValuableOffsets[valuable.SubItems[0].Text];
+					writer.WriteSingle(float.Parse(valuable.SubItems[1].Text));
                     writer.Flush();
 				}
 
-				foreach (var whiteMagicSpellButton in SaveInfo.WhiteMagicSpellOffsets)
+				foreach (var whiteMagicSpellOffset in SaveInfo.WhiteMagicSpellOffsets)
 				{
-					writer.Position = whiteMagicSpellButton.Value;
+					writer.Position = whiteMagicSpellOffset.Value;
 					// Spell flags use the same encoding as skills: 0x80000000 when the button is
 					// green (learned), 0 when red.
-					writer.WriteUInt32((uint)((whiteMagicSpellButtons[whiteMagicSpellButton.Key].ForeColor == Color.Green) ? int.MinValue : 0));
+					writer.WriteUInt32((uint)((whiteMagicSpellButtons[whiteMagicSpellOffset.Key].ForeColor == Color.Green) ? int.MinValue : 0));
                     writer.Flush();
 				}
 
-				foreach (var blackMagicSpellButton in SaveInfo.BlackMagicSpellOffsets)
+				foreach (var blackMagicSpellOffset in SaveInfo.BlackMagicSpellOffsets)
 				{
-					writer.Position = blackMagicSpellButton.Value;
-					writer.WriteUInt32((uint)((blackMagicSpellButtons[blackMagicSpellButton.Key].ForeColor == Color.Green) ? int.MinValue : 0));
+					writer.Position = blackMagicSpellOffset.Value;
+					writer.WriteUInt32((uint)((blackMagicSpellButtons[blackMagicSpellOffset.Key].ForeColor == Color.Green) ? int.MinValue : 0));
                     writer.Flush();
 				}
 
-				foreach (var spiritMagicSpellButton in SaveInfo.SpiritMagicSpellOffsets)
+				foreach (var spiritMagicSpellOffset in SaveInfo.SpiritMagicSpellOffsets)
 				{
-					writer.Position = spiritMagicSpellButton.Value;
-					writer.WriteUInt32((uint)((spiritMagicSpellButtons[spiritMagicSpellButton.Key].ForeColor == Color.Green) ? int.MinValue : 0));
+					writer.Position = spiritMagicSpellOffset.Value;
+					writer.WriteUInt32((uint)((spiritMagicSpellButtons[spiritMagicSpellOffset.Key].ForeColor == Color.Green) ? int.MinValue : 0));
                     writer.Flush();
 				}
 
