@@ -238,7 +238,7 @@ namespace LostOdysseySaveEditor
         {
             foreach (PictureBox formationSlot in formationSlots)
             {
-                if (formationSlot == (PictureBox)sender)
+                if (formationSlot == sender)
                 {
                     formationSlot.Image = Resources.Selected;
                 }
@@ -279,12 +279,12 @@ namespace LostOdysseySaveEditor
             {
                 return;
             }
-            foreach (PictureBox formationSlotX in formationSlots)
+            foreach (PictureBox slot in formationSlots)
             {
-                if ((formationSlotX.Tag != null) && ((string)formationSlotX.Tag == characterName))
+                if ((slot.Tag != null) && ((string)slot.Tag == characterName))
                 {
-                    formationSlotX.Tag = null;
-                    formationSlotX.BackgroundImage = null;
+                    slot.Tag = null;
+                    slot.BackgroundImage = null;
                 }
             }
             FormationSlotPictureBox_DoubleClick(formationSlot, e);
