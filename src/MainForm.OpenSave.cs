@@ -29,9 +29,7 @@ namespace LostOdysseySaveEditor
 
 			try
 			{
-				DialogResult dr = OpenFileDialog.ShowDialog(this);
-
-				if (dr == DialogResult.OK)
+				if (OpenFileDialog.ShowDialog(this) == DialogResult.OK)
 				{
 					// Check the save.
 					var fileType = VariousFunctions.ReadFileType(OpenFileDialog.FileName);
@@ -536,7 +534,7 @@ namespace LostOdysseySaveEditor
 
             // Both checks run before any write, so a rejected formation leaves the in-memory save
             // untouched.
-            if ((countFront + countBack) > 5)
+            if ((countFront + countBack) > SaveInfo.FormationSlotOffsets.Length)
             {
                 MessageBox.Show(this, "You can only place a maximum of 5 characters in formation.", "Formation Error", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
